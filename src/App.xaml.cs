@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TreeViewTest
+{
+    public partial class App : Application
+    {
+    }
+}
