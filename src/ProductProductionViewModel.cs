@@ -21,22 +21,22 @@ namespace TreeViewTest
                 // 85 nodes in all.
                 for (int i = 0; i < 5; i++)
                 {
-                    ProductionRun run = new ProductionRun{ProductionName = "ProductionName " + i, RunName = "RunName " + i, ScheduleName = "ScheduleName " + i, Type = 1};
+                    ProductionRun production = new ProductionRun{ProductionName = "ProductionName " + i, RunName = "RunName " + i, ScheduleName = "ScheduleName " + i, Type = 1};
                     for (int j = 0; j < 4; j++)
                     {
                         // Names get the parent index plus their own, so i=2, j=1 gives "RunName 2
                         // 1" and stay unique across the tree.
-                        ProductionRun schedule = new ProductionRun { ProductionName = "ProductionName " + i + " " + j, RunName = "RunName " + i + " " + j, ScheduleName = "ScheduleName " + i + " " + j, Type = 2 };
+                        ProductionRun run = new ProductionRun { ProductionName = "ProductionName " + i + " " + j, RunName = "RunName " + i + " " + j, ScheduleName = "ScheduleName " + i + " " + j, Type = 2 };
                         for (int k = 0; k < 3; k++)
                         {
-                            ProductionRun run1 = new ProductionRun { ProductionName = "ProductionName " + i + " " + j + " " + k, RunName = "RunName " + i + " " + j + " " + k, ScheduleName = "ScheduleName " + i + " " + j + " " + k, Type = 3 };
-                            schedule.ProductionSchedules.Add(run1);
+                            ProductionRun schedule = new ProductionRun { ProductionName = "ProductionName " + i + " " + j + " " + k, RunName = "RunName " + i + " " + j + " " + k, ScheduleName = "ScheduleName " + i + " " + j + " " + k, Type = 3 };
+                            run.ProductionSchedules.Add(schedule);
                         }
                         // Each run is added after its schedules are filled, so each level is
                         // complete before its parent gets it.
-                        run.ProductionSchedules.Add(schedule);
+                        production.ProductionSchedules.Add(run);
                     }
-                    this.ProductProductionRuns.Add(run);
+                    this.ProductProductionRuns.Add(production);
                 }
             }
         
